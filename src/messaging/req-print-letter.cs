@@ -1,0 +1,33 @@
+namespace Messaging_API.www.rennedex.de.messaging {
+    #pragma warning disable 1591
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.symelin.de/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.1.0.4977")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class reqPrintLetter {
+        
+        [System.Xml.Serialization.XmlElementAttribute("reqPrintLetter", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ReqPrintLetter reqPrintLetter1;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://request.symelin.de/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.1.0.4977")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ReqPrintLetter : request {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string organization;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int postalMessageCommunicationId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool postalMessageCommunicationIdSpecified;
+    }
+    
+    #pragma warning restore 1591
+}

@@ -1,0 +1,39 @@
+namespace Messaging_API.www.rennedex.de.messaging {
+    #pragma warning disable 1591
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.symelin.de/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.1.0.4977")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class reqPrintMailMergeLetters {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ReqPrintMailMergeLetters reqPrintMaiLMergeLetters;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://request.symelin.de/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.1.0.4977")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ReqPrintMailMergeLetters : request {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string organization;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string porto;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int postalMessageDestinationTypeId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool postalMessageDestinationTypeIdSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string session;
+    }
+    
+    #pragma warning restore 1591
+}

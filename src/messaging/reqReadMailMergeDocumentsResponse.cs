@@ -1,0 +1,16 @@
+namespace Messaging_API.www.rennedex.de.messaging {
+    #pragma warning disable 1591
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.symelin.de/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.1.0.4977")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class reqReadMailMergeDocumentsResponse {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ResReadMailMergeDocuments @return;
+    }
+    
+    #pragma warning restore 1591
+}

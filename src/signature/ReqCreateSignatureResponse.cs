@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Messaging_API.www.rennedex.de.signature
+{
+
+    [GeneratedCodeAttribute("SharpDevelop", "3.0.0.3683")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "http://service.symelin.de/")]
+    public class reqCreateSignatureResponse
+    {
+
+        [XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ResCreateSignature @return;
+    }
+}

@@ -1,0 +1,23 @@
+namespace Messaging_API.www.rennedex.de.signature {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.0.0.3683")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bo.symelin.de/")]
+    public class SignatureMethod : BuisinessObject {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string algorithm;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int signatureMethodId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool signatureMethodIdSpecified;
+    }
+}

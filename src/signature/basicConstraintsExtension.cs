@@ -1,0 +1,32 @@
+namespace Messaging_API.www.rennedex.de.signature {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.0.0.3683")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.symelin.de/")]
+    public class basicConstraintsExtension : extension {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int basicConstraintsExtensionId;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool basicConstraintsExtensionIdSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool CA;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CASpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int pathLengthConstraint;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pathLengthConstraintSpecified;
+    }
+}
