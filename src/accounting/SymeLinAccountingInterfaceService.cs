@@ -116,7 +116,7 @@ namespace Messaging_API.www.rennedex.de.accounting {
     public class SymeLinAccountingInterfaceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public SymeLinAccountingInterfaceService() {
-            this.Url = "https://www.rennedex.example/services/accounting";
+            this.Url = "https://www.rennedex.de/services/accounting";
             this.Timeout = 3000000;
         }
         

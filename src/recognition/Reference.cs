@@ -582,28 +582,6 @@ namespace Messaging_API.www.rennedex.de.recognition {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string organization;
     }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.0.0.3683")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.symelin.de/")]
-    public class reqCreateReceiptPatternDescriptorResponse {
-        
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResCreateReceiptPatternDescriptor @return;
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("SharpDevelop", "3.0.0.3683")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.symelin.de/")]
-    public class reqCreateReceiptPatternDescriptor {
-        
-        [System.Xml.Serialization.XmlElementAttribute("reqCreateReceiptPatternDescriptor", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ReqCreateReceiptPatternDescriptor reqCreateReceiptPatternDescriptor1;
-    }
 }
 
 #pragma warning restore 1591
