@@ -299,6 +299,12 @@ namespace Messaging_API.Tests
 		}
 
 		[Fact]
+		public void FaxWithoutRecipientOutsideMergeThrows()
+		{
+			Assert.NotEqual(0, Assert.Throws<APIException>(() => api.sendFax("Offer", "ACME", null, null, null, Upload("Fax"), Account, Password, Organization)).Code);
+		}
+
+		[Fact]
 		public void MergeOfUnsupportedTypesIsRefusedBeforeSending()
 		{
 			int sessions = services.Server.Sessions.Count;
