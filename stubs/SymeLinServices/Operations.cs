@@ -203,6 +203,7 @@ namespace SymeLinServices
 			{
 				throw new StandInException(2, "the CSV is empty");
 			}
+			// The first line names the columns; each line after it is one entry.
 			MailMerge merge = new MailMerge
 			{
 				Session = Text(request, "session"),
@@ -210,7 +211,6 @@ namespace SymeLinServices
 				Document = document,
 				Separator = Text(request, "seperator") ?? (lines[0].Contains(";") ? ";" : ",")
 			};
-			merge.Columns = lines[0].Split(new[] { merge.Separator }, StringSplitOptions.None);
 			merge.Rows.AddRange(lines.Skip(1));
 			Merges[merge.Session] = merge;
 			return new[] { Field("letters", merge.Rows.Count) };

@@ -2,7 +2,6 @@
 // It reads and writes the SOAP 1.1 XML that the proxies in src/ put on the wire, and keeps what it was sent readable.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
@@ -62,7 +61,6 @@ namespace SymeLinServices
 		public string Session;
 		public int MailMergeTypeId;
 		public StoredFile Document;
-		public string[] Columns;
 		public List<string> Rows = new List<string>();
 		public string Separator;
 	}
