@@ -141,7 +141,10 @@ namespace SymeLinServices
 			if (message.MessageTypeId == 2)
 			{
 				Required(request, "text");
-				Required(request, "recipient");
+				if (string.IsNullOrEmpty(message.CSV))
+				{
+					Required(request, "recipient");
+				}
 			}
 			else if (message.MessageType == "letter" || message.MessageType == "fax")
 			{
@@ -299,10 +302,10 @@ namespace SymeLinServices
 			return merge;
 		}
 
-		// Character recognition is not rebuilt: a text document is read as it is, anything else is refused.
+		// Character recognition is not rebuilt: a text document is read as it is, a page break as a line break; anything else is refused.
 		private static string ReadText(StoredFile file)
 		{
-			string text = Encoding.UTF8.GetString(file.Data);
+			string text = Encoding.UTF8.GetString(file.Data).Replace('\f', '\n');
 			try
 			{
 				XmlConvert.VerifyXmlChars(text);

@@ -116,8 +116,8 @@ namespace Messaging_API.Tests
 		[Fact]
 		public void ReadAddressGivesDocumentText()
 		{
-			string session = Upload("Erika Mustermann\nHauptstr. 1\n10115 Berlin");
-			Assert.Equal("Erika Mustermann\nHauptstr. 1\n10115 Berlin", api.readAddress(session, Account, Password, Organization));
+			string session = Upload("Erika Mustermann\nHauptstr. 1\n10115 Berlin\fPage two");
+			Assert.Equal("Erika Mustermann\nHauptstr. 1\n10115 Berlin\nPage two", api.readAddress(session, Account, Password, Organization));
 		}
 
 		[Fact]
@@ -208,7 +208,7 @@ namespace Messaging_API.Tests
 		[Fact]
 		public void SendMergedSMSSendsCSVAndItsSettings()
 		{
-			string identifier = api.sendMergedSMS("Hi <name>", "name\nAnna", "ACME", "+491701234567", 1, true, "cb@example.org", "+491709999999", "http://127.0.0.1/cb", Account, Password, Organization);
+			string identifier = api.sendMergedSMS("Hi <name>", "name\nAnna", "ACME", null, 1, true, "cb@example.org", "+491709999999", "http://127.0.0.1/cb", Account, Password, Organization);
 			Assert.Equal(identifier, LastMessage.Identifier);
 			Assert.Equal("name\nAnna", LastMessage.CSV);
 			Assert.Equal("1", LastMessage.Settings["flash"]);
