@@ -51,13 +51,7 @@ namespace SymeLinServices
 
 		private IEnumerable<XElement> Login(XElement request, Account ignored)
 		{
-			string identifier = Required(request, "identifier");
-			string password = Required(request, "password");
-			Account account = Accounts.FirstOrDefault(a => a.Name == identifier && a.Password == password);
-			if (account == null)
-			{
-				throw new StandInException(1, "authentication failed");
-			}
+			Account account = SignIn(Required(request, "identifier"), Required(request, "password"));
 			string issued = NewId();
 			credentials[issued] = account;
 			return new[] { Field("accountId", account.Id), Field("credentials", issued), Field("organization", account.Organization) };
@@ -96,11 +90,15 @@ namespace SymeLinServices
 				throw new StandInException(2, "missing field: file");
 			}
 			string session = Text(request, "session");
-			List<StoredFile> files = session == null ? new List<StoredFile>() : Files(request);
+			List<StoredFile> files;
 			if (session == null)
 			{
 				session = NewId();
-				Sessions[session] = files;
+				files = Sessions[session] = new List<StoredFile>();
+			}
+			else
+			{
+				files = Files(request);
 			}
 			StoredFile file = new StoredFile { Id = ++lastId, Name = Text(request, "name"), MimeType = Text(request, "mimeType"), Data = data };
 			files.Add(file);
@@ -293,11 +291,11 @@ namespace SymeLinServices
 
 		private MailMerge Merge(XElement request)
 		{
-			Files(request);
+			string session = Required(request, "session");
 			MailMerge merge;
-			if (!Merges.TryGetValue(Text(request, "session"), out merge))
+			if (!Merges.TryGetValue(session, out merge))
 			{
-				throw new StandInException(3, "no mail merge in session: " + Text(request, "session"));
+				throw new StandInException(3, "no mail merge in session: " + session);
 			}
 			return merge;
 		}

@@ -211,17 +211,19 @@ namespace SymeLinServices
 			string login = Text(request, "loginAccount");
 			if (login != null)
 			{
-				string password = Text(request, "loginPassword");
-				account = Accounts.FirstOrDefault(a => a.Name == login && a.Password == password);
+				return SignIn(login, Text(request, "loginPassword"));
 			}
-			else
+			string given = Text(request, "credentials");
+			if (given == null || !credentials.TryGetValue(given, out account))
 			{
-				string given = Text(request, "credentials");
-				if (given != null)
-				{
-					credentials.TryGetValue(given, out account);
-				}
+				throw new StandInException(1, "authentication failed");
 			}
+			return account;
+		}
+
+		private Account SignIn(string name, string password)
+		{
+			Account account = Accounts.FirstOrDefault(a => a.Name == name && a.Password == password);
 			if (account == null)
 			{
 				throw new StandInException(1, "authentication failed");
