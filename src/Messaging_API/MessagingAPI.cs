@@ -801,7 +801,7 @@ namespace Messaging_API
 
 		public String sendMailMerge(bool color, bool duplex, String email, String url, String session, string account, string password, string organization)
 		{
-			return sendLetter(color, duplex, "D", null, email, url, session, account, password, organization);
+			return sendLetter(color, duplex, false, true, "D", null, email, url, session, account, password, organization);
 		}
 
 		public String sendFaxMerge(String name, String sender, String email, String url, String session, string account, string password, string organization)

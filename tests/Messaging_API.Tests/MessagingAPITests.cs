@@ -268,6 +268,7 @@ namespace Messaging_API.Tests
 			Assert.Equal(identifier, LastMessage.Identifier);
 			Assert.Equal(session, LastMessage.Session);
 			Assert.Equal("1", LastMessage.Settings["national"]);
+			Assert.Equal("on", LastMessage.Settings["mailmerge"]);
 		}
 
 		[Fact]
