@@ -537,7 +537,7 @@ namespace Messaging_API.www.rennedex.de.messaging {
             return ((ResReadMailMerge)(results[0]));
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("reqPrintMaiLMergeLetters", RequestNamespace="http://service.symelin.de/", ResponseNamespace="http://service.symelin.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("reqPrintMaiLMergeLetters", RequestElementName="reqPrintMaiLMergeLetters", RequestNamespace="http://service.symelin.de/", ResponseElementName="reqPrintMaiLMergeLettersResponse", ResponseNamespace="http://service.symelin.de/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ResPrintMailMergeLetters reqPrintMailMergeLetters([System.Xml.Serialization.XmlElementAttribute("reqPrintMaiLMergeLetters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ReqPrintMailMergeLetters reqPrintMaiLMergeLetters1) {
             object[] results = this.Invoke("reqPrintMailMergeLetters", new object[] {
